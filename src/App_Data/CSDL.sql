@@ -1,0 +1,1 @@
+CREATE TABLE TrangDong (ID TEXT PRIMARY KEY, TieuDe TEXT, ChiTiet TEXT);
