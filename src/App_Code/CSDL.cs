@@ -18,6 +18,11 @@ public class CSDL
         new SqliteDataAdapter(TaoLenh(sql, thamSo)).Fill(ds);
         return ds;
     }
+    public static DataSet LayTrang(string sql, int pageIndex, int pageSize, out int totalRecord, params object[] thamSo)
+    {
+        totalRecord = Convert.ToInt32(LayDataSet("SELECT COUNT(*) FROM (" + sql + ")", thamSo).Tables[0].Rows[0][0]);
+        return LayDataSet(sql + " LIMIT " + pageSize + " OFFSET " + (pageIndex - 1) * pageSize, thamSo);
+    }
     public static T LayDoiTuong<T>(string sql, params object[] thamSo) where T : new()
     {
         T obj = new T();

@@ -1,0 +1,13 @@
+public class LoaiSanPham
+{
+    public long ID { get; set; }
+    public string TieuDe { get; set; }
+}
+
+public class LoaiSanPham_BLL
+{
+    public static LoaiSanPham LayRaTheoID(long id)
+    {
+        return CSDL.LayDoiTuong<LoaiSanPham>("SELECT * FROM LoaiSanPham WHERE ID=@p0", id);
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" CodeFile="PhanTrang.ascx.cs" Inherits="PhanTrang" %>
