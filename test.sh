@@ -11,6 +11,7 @@ INSERT INTO LoaiSanPham VALUES (1, 1, 'Nokia'), (2, 1, 'Samsung'), (3, 2, 'Lapto
 INSERT INTO DonViTienTe VALUES (1, 'VNĐ'), (2, 'USD');
 WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 25) INSERT INTO SanPham SELECT i, 1, 1, 'Nokia ' || i, i * 1000, '' FROM n;
 INSERT INTO SanPham VALUES (26, 2, 1, 'Galaxy', 5000, ''), (27, 3, 2, 'ThinkPad', 999.5, '<p>Bàn phím tốt</p>'), (28, 3, 2, 'MacBook', 1200, '');
+WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 30) INSERT INTO TinTuc SELECT i, 1 + (i > 23), 'Tin ' || i, '<p>Bài ' || i || '</p>' FROM n;
 SQL
 PORT=18080
 while (: < /dev/tcp/127.0.0.1/$PORT) 2> /dev/null; do PORT=$((PORT + 2)); done
@@ -51,6 +52,9 @@ check default "$(curl -s $U/default.aspx)" '<h2>Máy tính</h2>' 'Galaxy.*Nokia 
 check loaisanpham "$(curl -s "$U/loaisanpham.aspx?ID=1")" '<h1>Nokia</h1>' 'Nokia 6<' '!Nokia 5<' '!Galaxy' "PageIndex','2'"
 check "loaisanpham page 2" "$(post "$U/loaisanpham.aspx?ID=1" -d __EVENTTARGET=PageIndex -d __EVENTARGUMENT=2)" 'Nokia 5<' 'Nokia 1<' '!Nokia 6<' "<b><a href=\"javascript:__doPostBack('PageIndex','2')"
 check chitietsanpham "$(curl -s "$U/chitietsanpham.aspx?ID=27")" 'ThinkPad-Sản phẩm' 'Giá: 999.5 USD' 'loaisanpham.aspx?ID=3">Laptop<' '<p>Bàn phím tốt</p>' 'ID=28">MacBook' '!ID=27">' '!Nokia'
-check "unknown IDs redirect" "$(curl -s -o /dev/null -o /dev/null -w '%{redirect_url} ' "$U/chitietsanpham.aspx?ID=99" "$U/loaisanpham.aspx?ID=99")" 'default.aspx .*default.aspx'
+check tintuc "$(curl -s $U/tintuc.aspx)" 'ID=23">Tin 23<' 'Tin 4<' '!Tin 3<' '!Tin 24<' "PageIndex','2'"
+check "tintuc page 2" "$(post $U/tintuc.aspx -d __EVENTTARGET=PageIndex -d __EVENTARGUMENT=2)" 'Tin 3<' 'Tin 1<' '!Tin 4<'
+check chitiettintuc "$(curl -s "$U/chitiettintuc.aspx?ID=28")" 'Tin 28-Tin tức' '<p>Bài 28</p>' 'ID=30">' 'ID=25">' '!ID=24">' '!ID=28">'
+check "unknown IDs redirect" "$(curl -s -o /dev/null -o /dev/null -o /dev/null -w '%{redirect_url} ' "$U/chitietsanpham.aspx?ID=99" "$U/loaisanpham.aspx?ID=99" "$U/chitiettintuc.aspx?ID=99")" 'default.aspx .*default.aspx .*default.aspx'
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]
