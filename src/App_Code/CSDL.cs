@@ -30,9 +30,9 @@ public class CSDL
         if (dt.Rows.Count > 0)
             foreach (DataColumn c in dt.Columns)
             {
-                var p = typeof(T).GetProperty(c.ColumnName);
-                if (p != null && dt.Rows[0][c] != DBNull.Value)
-                    p.SetValue(obj, Convert.ChangeType(dt.Rows[0][c], p.PropertyType), null);
+                var f = typeof(T).GetField(c.ColumnName);
+                if (f != null && dt.Rows[0][c] != DBNull.Value)
+                    f.SetValue(obj, Convert.ChangeType(dt.Rows[0][c], f.FieldType));
             }
         return obj;
     }

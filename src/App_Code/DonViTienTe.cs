@@ -1,7 +1,7 @@
 public class DonViTienTe
 {
-    public long ID { get; set; }
-    public string Ten { get; set; }
+    public long ID;
+    public string Ten;
 }
 
 public class DonViTienTe_BLL

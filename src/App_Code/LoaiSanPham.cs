@@ -1,7 +1,7 @@
 public class LoaiSanPham
 {
-    public long ID { get; set; }
-    public string TieuDe { get; set; }
+    public long ID;
+    public string TieuDe;
 }
 
 public class LoaiSanPham_BLL

@@ -2,12 +2,12 @@ using System.Data;
 
 public class SanPham
 {
-    public long ID { get; set; }
-    public long LSP_ID { get; set; }
-    public long DonViTienTeID { get; set; }
-    public string Ten { get; set; }
-    public decimal Gia { get; set; }
-    public string ChiTiet { get; set; }
+    public long ID;
+    public long LSP_ID;
+    public long DonViTienTeID;
+    public string Ten;
+    public decimal Gia;
+    public string ChiTiet;
 }
 
 public class SanPham_BLL

@@ -2,9 +2,9 @@ using System.Data;
 
 public class TinTuc
 {
-    public long ID { get; set; }
-    public string TieuDe { get; set; }
-    public string ChiTiet { get; set; }
+    public long ID;
+    public string TieuDe;
+    public string ChiTiet;
 }
 
 public class TinTuc_BLL

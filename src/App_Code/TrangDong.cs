@@ -1,8 +1,8 @@
 public class TrangDong
 {
-    public string ID { get; set; }
-    public string TieuDe { get; set; }
-    public string ChiTiet { get; set; }
+    public string ID;
+    public string TieuDe;
+    public string ChiTiet;
 }
 
 public class TrangDong_BLL
