@@ -1,5 +1,5 @@
 #!/bin/bash
-# Starts the site at http://127.0.0.1:$PORT/default.aspx: fastcgi-mono-server4 behind nginx.
+# Serves $SITE (src/) at http://127.0.0.1:$PORT/ through fastcgi-mono-server4 behind nginx.
 SITE=$(realpath "${SITE:-$(dirname "$0")/src}")
 PORT=${PORT:-8080}
 [ -f "$SITE/App_Data/CSDL.db" ] || sqlite3 "$SITE/App_Data/CSDL.db" < "$SITE/App_Data/CSDL.sql"
@@ -17,7 +17,6 @@ http {
         listen 127.0.0.1:$PORT;
         location / {
             include /etc/nginx/fastcgi_params;
-            fastcgi_param PATH_INFO "";
             fastcgi_param SCRIPT_FILENAME $SITE\$fastcgi_script_name;
             fastcgi_pass 127.0.0.1:$((PORT + 1));
         }

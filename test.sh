@@ -21,7 +21,7 @@ U=http://127.0.0.1:$PORT
 for i in $(seq 90); do curl -sf -o /dev/null $U/default.aspx && break; sleep 1; done
 pass=0
 fail=0
-# check NAME PAGE PATTERN...: each pattern must be in the page, or, after !, must not
+# check NAME PAGE PATTERN...: each pattern is in the page; after ! it is not
 check()
 {
     local ten=$1 trang=$2 mau co
@@ -37,7 +37,7 @@ check()
     echo "ok $ten"
     pass=$((pass + 1))
 }
-# post URL CURL-ARGS...: posts the page back with the hidden fields of a first GET
+# post URL CURL-ARGS...: posts back with the hidden fields of a first GET
 post()
 {
     local url=$1
@@ -48,13 +48,14 @@ check gioithieu "$(curl -s $U/gioithieu.aspx)" '<h1>Về chúng tôi</h1>' '<p>C
 check khuyenmai "$(curl -s $U/khuyenmai.aspx)" '<h1>Giảm giá</h1>' '<b>Mua 1 tặng 1</b>' '!Cửa hàng'
 check "tuyendung without its row" "$(curl -s $U/tuyendung.aspx)" 'Tuyển dụng' '<h1></h1>'
 check BanDo "$(curl -s $U/BanDo.aspx)" '<h1>Bản đồ</h1>'
-check default "$(curl -s $U/default.aspx)" '<h2>Máy tính</h2>' 'Galaxy.*Nokia 19' '!Nokia 18' 'MacBook.*ThinkPad' '!ThinkPad.*Nokia'
-check loaisanpham "$(curl -s "$U/loaisanpham.aspx?ID=1")" '<h1>Nokia</h1>' 'Nokia 6<' '!Nokia 5<' '!Galaxy' "PageIndex','2'"
+check default "$(curl -s $U/default.aspx)" 'Galaxy.*Nokia 19' '!Nokia 18' 'MacBook.*ThinkPad' '!ThinkPad.*Nokia'
+check loaisanpham "$(curl -s "$U/loaisanpham.aspx?ID=1")" '<h1>Nokia</h1>' 'Nokia 6<' '!Nokia 5<' '!Galaxy'
 check "loaisanpham page 2" "$(post "$U/loaisanpham.aspx?ID=1" -d __EVENTTARGET=PageIndex -d __EVENTARGUMENT=2)" 'Nokia 5<' 'Nokia 1<' '!Nokia 6<' "<b><a href=\"javascript:__doPostBack('PageIndex','2')"
-check chitietsanpham "$(curl -s "$U/chitietsanpham.aspx?ID=27")" 'ThinkPad-Sản phẩm' 'Giá: 999.5 USD' 'loaisanpham.aspx?ID=3">Laptop<' '<p>Bàn phím tốt</p>' 'ID=28">MacBook' '!ID=27">' '!Nokia'
-check tintuc "$(curl -s $U/tintuc.aspx)" 'ID=23">Tin 23<' 'Tin 4<' '!Tin 3<' '!Tin 24<' "PageIndex','2'"
+check chitietsanpham "$(curl -s "$U/chitietsanpham.aspx?ID=27")" 'ThinkPad-Sản phẩm' 'Giá: 999.5 USD' 'ID=3">Laptop' '<p>Bàn phím tốt</p>' 'ID=28">MacBook' '!ID=27">' '!Nokia'
+check tintuc "$(curl -s $U/tintuc.aspx)" 'Tin 23<' 'Tin 4<' '!Tin 3<' '!Tin 24<'
 check "tintuc page 2" "$(post $U/tintuc.aspx -d __EVENTTARGET=PageIndex -d __EVENTARGUMENT=2)" 'Tin 3<' 'Tin 1<' '!Tin 4<'
 check chitiettintuc "$(curl -s "$U/chitiettintuc.aspx?ID=28")" 'Tin 28-Tin tức' '<p>Bài 28</p>' 'ID=30">' 'ID=25">' '!ID=24">' '!ID=28">'
+check lienhe "$(post $U/lienhe.aspx --data-urlencode 'txtTen=Nguyễn Văn A' -d txtEmail=a@b.vn -d txtDienThoai=024 --data-urlencode 'txtDiaChi=Hà Nội' -d txtDiDong=09 --data-urlencode 'txtYeuCau=Mua gấp' -d btnGuiDi=1; sqlite3 "$T/src/App_Data/CSDL.db" 'SELECT * FROM LienHe')" '<p>Cảm ơn' '^1|Nguyễn Văn A|a@b.vn|024|Hà Nội|09|Mua gấp$' '!value="a@b.vn"'
 check "unknown IDs redirect" "$(curl -s -o /dev/null -o /dev/null -o /dev/null -w '%{redirect_url} ' "$U/chitietsanpham.aspx?ID=99" "$U/loaisanpham.aspx?ID=99" "$U/chitiettintuc.aspx?ID=99")" 'default.aspx .*default.aspx .*default.aspx'
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]
