@@ -1,5 +1,5 @@
 #!/bin/bash
-# Runs run.sh on a copy of src/ with its own rows and reads the pages with curl.
+# Runs run.sh on a copy of src/ with test rows; reads the pages with curl.
 cd "$(dirname "$0")"
 T=$(mktemp -d)
 cp -r src "$T"
